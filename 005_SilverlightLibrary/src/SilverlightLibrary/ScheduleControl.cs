@@ -16,6 +16,8 @@ namespace SilverlightLibrary
     using C1.Silverlight.Schedule;
     using Microsoft.LightSwitch.Threading;
     using LightSwitchApplication;
+    using Contact = C1.C1Schedule.Contact;
+    using Resource = C1.C1Schedule.Resource;
 
     public partial class ScheduleControl : UserControl
     {

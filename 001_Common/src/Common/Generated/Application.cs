@@ -5,7 +5,6 @@ using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
-using Microsoft.LightSwitch.Details.Framework.Implementation;
 
 namespace LightSwitchApplication
 {

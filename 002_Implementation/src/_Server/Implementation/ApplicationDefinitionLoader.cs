@@ -9,7 +9,7 @@ public class ApplicationDefinitionLoader : IApplicationDefinitionLoaderService
 {
     #region IModelFragmentLoaderService Members
 
-    private const string AppDefinition = @"bin\ApplicationDefinition.lsml";
+    private const string AppDefinition = @"bin/ApplicationDefinition.lsml";
     public IEnumerable<Stream> LoadModelFragments()
     {
         return new List<Stream> { File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AppDefinition)) };

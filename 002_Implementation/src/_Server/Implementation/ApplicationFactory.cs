@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Diagnostics;
 using System.Security.Permissions;
-using System.ServiceModel.DomainServices.Hosting;
-using System.ServiceModel.DomainServices.Server;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Model;
@@ -11,15 +9,9 @@ using Microsoft.LightSwitch.Server;
 using Microsoft.LightSwitch.ServerGenerated.Implementation;
 using Microsoft.LightSwitch.Threading;
 using Microsoft.LightSwitch.Internal;
-using Microsoft.LightSwitch.Security;
-using Microsoft.LightSwitch.Security.Client;
-using Microsoft.LightSwitch.Security.Server;
 using LightSwitchApplication;
 using LightSwitchApplication.Implementation;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Framework.Internal;
-using Microsoft.LightSwitch.Framework.Internal.Security;
-using Microsoft.LightSwitch.Security.Implementation;
 using System.Diagnostics.CodeAnalysis;
 
 namespace LightSwitchApplication.Implementation

@@ -7,7 +7,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Framework.Client;
     
     /// <summary>
     /// No Modifications can be made to this class.  Any changes will be lost upon regeneration.
@@ -345,7 +344,6 @@ namespace LightSwitchApplication
                 {
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<EditableAppointmentsGrid, EditableAppointmentsGrid.DetailsClass, Appointment>.Entry Appointments = new Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<EditableAppointmentsGrid, EditableAppointmentsGrid.DetailsClass, Appointment>.Entry("Appointments", _Appointments_Stub, _Appointments_Validate, _Appointments_CreateQuery, _Appointments_SelectionChanged, _Appointments_OnCollectionChanged, _Appointments_OnLoaded);
             }
