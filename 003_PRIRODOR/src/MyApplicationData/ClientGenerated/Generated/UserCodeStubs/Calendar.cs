@@ -482,6 +482,7 @@ namespace LightSwitchApplication
 
                 private static void _SaveAppointment_InvokeMethod(Calendar.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
+                    d.Screen.Save();
                 }
             }
 
