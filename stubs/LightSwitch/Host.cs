@@ -30,10 +30,11 @@ namespace Microsoft.LightSwitch.Runtime
             this.ServerModule = GetModule(serverParts, serverModel);
 
             var clientParts = new CompositionContainer(new AssemblyCatalog(Assembly.Load("LightSwitchApplication.ClientGenerated")));
-            this.Model = ApplicationDefinition.Load(clientParts.GetExportedValue<IApplicationDefinitionLoaderService>()).Module;
-            var client = (ClientApplication)clientParts.GetExportedValue<IClientApplicationFactory>().CreateApplication(this.Model as IApplicationDefinition);
+            IApplicationDefinition clientModel = ApplicationDefinition.Load(clientParts.GetExportedValue<IApplicationDefinitionLoaderService>());
+            var client = (ClientApplication)clientParts.GetExportedValue<IClientApplicationFactory>().CreateApplication(clientModel);
             client.Services = clientParts;
-            this.ClientModule = GetModule(clientParts, client.Definition);
+            this.Model = clientModel.Module;
+            this.ClientModule = GetModule(clientParts, clientModel);
         }
 
         /// <summary>The client's model.</summary>

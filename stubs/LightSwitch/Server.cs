@@ -151,11 +151,19 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         {
             var entitySets = this.EntitySets;
             var changed = new HashSet<string>();
-            foreach (ChangeSetEntry entry in changeSet)
+            try
             {
-                string entitySet = entitySets.Single(s => s.Value == entry.Entity.GetType()).Key;
-                database.Apply(entitySet, entry.Operation, entry.Entity);
-                changed.Add(entitySet);
+                foreach (ChangeSetEntry entry in changeSet)
+                {
+                    string entitySet = entitySets.Single(s => s.Value == entry.Entity.GetType()).Key;
+                    changed.Add(entitySet);
+                    database.Apply(entitySet, entry.Operation, entry.Entity);
+                }
+            }
+            catch
+            {
+                database.Reread(changed);
+                throw;
             }
             foreach (string entitySet in changed)
             {
@@ -178,7 +186,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     internal sealed class IntrinsicDatabase
     {
         private readonly string folder;
-        private readonly Dictionary<string, IList> tables = new Dictionary<string, IList>();
+        private readonly Dictionary<string, Table> tables = new Dictionary<string, Table>();
 
         public IntrinsicDatabase(string folder)
         {
@@ -186,61 +194,81 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             Directory.CreateDirectory(folder);
         }
 
-        public IList GetTable(string entitySet, Type entityType)
+        public IList<object> GetTable(string entitySet, Type entityType)
         {
-            IList table;
+            Table table;
             if (!this.tables.TryGetValue(entitySet, out table))
             {
-                Type tableType = typeof(List<>).MakeGenericType(entityType);
                 string path = this.PathOf(entitySet);
                 if (File.Exists(path))
                 {
                     using (FileStream file = File.OpenRead(path))
                     {
-                        table = (IList)new DataContractSerializer(tableType).ReadObject(file);
+                        table = (Table)new DataContractSerializer(typeof(Table), new[] { entityType }).ReadObject(file);
                     }
                 }
                 else
                 {
-                    table = (IList)Activator.CreateInstance(tableType);
+                    table = new Table { Rows = new List<object>() };
                 }
+                table.EntityType = entityType;
                 this.tables.Add(entitySet, table);
             }
-            return table;
+            return table.Rows;
         }
 
-        /// <summary>Inserts (with the next Id), updates or deletes one row.</summary>
+        /// <summary>Inserts (with the next Id, as an identity column gives it), updates or deletes one row.</summary>
         public void Apply(string entitySet, EntityOperationType operation, object entity)
         {
-            IList table = this.GetTable(entitySet, entity.GetType());
+            IList<object> rows = this.GetTable(entitySet, entity.GetType());
             PropertyInfo key = entity.GetType().GetProperty("Id");
             if (operation == EntityOperationType.Insert)
             {
-                key.SetValue(entity, table.Cast<object>().Select(row => (int)key.GetValue(row)).DefaultIfEmpty(0).Max() + 1);
-                table.Add(entity);
+                key.SetValue(entity, ++this.tables[entitySet].LastId);
+                rows.Add(entity);
                 return;
             }
-            object current = table.Cast<object>().Single(row => key.GetValue(row).Equals(key.GetValue(entity)));
-            int index = table.IndexOf(current);
-            table.RemoveAt(index);
+            int index = rows.IndexOf(rows.Single(row => key.GetValue(row).Equals(key.GetValue(entity))));
+            rows.RemoveAt(index);
             if (operation == EntityOperationType.Update)
             {
-                table.Insert(index, entity);
+                rows.Insert(index, entity);
+            }
+        }
+
+        /// <summary>Drops what a refused change set changed: the tables are read again from their data files.</summary>
+        public void Reread(IEnumerable<string> entitySets)
+        {
+            foreach (string entitySet in entitySets)
+            {
+                this.tables.Remove(entitySet);
             }
         }
 
         public void Write(string entitySet)
         {
-            IList table = this.tables[entitySet];
+            Table table = this.tables[entitySet];
             using (FileStream file = File.Create(this.PathOf(entitySet)))
             {
-                new DataContractSerializer(table.GetType()).WriteObject(file, table);
+                new DataContractSerializer(typeof(Table), new[] { table.EntityType }).WriteObject(file, table);
             }
         }
 
         private string PathOf(string entitySet)
         {
             return Path.Combine(this.folder, entitySet + ".xml");
+        }
+
+        [DataContract(Namespace = "")]
+        private sealed class Table
+        {
+            [DataMember]
+            public int LastId { get; set; }
+
+            [DataMember]
+            public List<object> Rows { get; set; }
+
+            public Type EntityType { get; set; }
         }
     }
 }

@@ -86,19 +86,21 @@ namespace LightSwitchApplication.Tests
         }
 
         [Fact]
-        public void AChangeToARowThatIsGoneIsRefusedAndKept()
+        public void AChangeSetWithARowThatIsGoneIsRefusedWholeAndKept()
         {
             ApplicationData data = Start.Workspace(this.host).ApplicationData;
             new Contact(data.Contacts) { Caption = "Ann" };
             data.SaveChanges();
             ApplicationData first = Start.Workspace(this.host).ApplicationData, second = Start.Workspace(this.host).ApplicationData;
             first.Contacts.Single().Delete();
-            Contact changed = second.Contacts.Single();
+            new Contact(second.Contacts) { Caption = "Bob" };
+            Contact changed = second.Contacts_Single(1);
             changed.Caption = "Anne";
             first.SaveChanges();
 
             Assert.ThrowsAny<FaultException>(() => second.SaveChanges());
             Assert.Equal(Microsoft.LightSwitch.EntityState.Modified, changed.Details.EntityState);
+            Assert.Empty(Start.Workspace(this.host).ApplicationData.Contacts);
         }
     }
 }
