@@ -65,19 +65,11 @@ namespace Microsoft.LightSwitch.Presentation
         public object Control { get; private set; }
     }
 
-    /// <summary>The proxy of one content item of a screen; the host raises ControlAvailable when it creates the item's control.</summary>
+    /// <summary>The proxy of one content item of a screen. The host raises ControlAvailable when it creates the item's
+    /// control; this host creates no Silverlight control.</summary>
     public sealed class ContentItemProxy : IContentItemProxy
     {
         public event EventHandler<ControlAvailableEventArgs> ControlAvailable;
-
-        public void OnControlAvailable(object control)
-        {
-            EventHandler<ControlAvailableEventArgs> handler = this.ControlAvailable;
-            if (handler != null)
-            {
-                handler(this, new ControlAvailableEventArgs(control));
-            }
-        }
     }
 }
 
