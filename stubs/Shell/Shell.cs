@@ -65,7 +65,18 @@ namespace LightSwitchShell
                         this.Show();
                         break;
                     case "add":
-                        SetValues(this.Collection(Word(words, 1)).AddNew(), words.Skip(2));
+                        IVisualCollection rows = this.Collection(Word(words, 1));
+                        IEntityObject row = rows.AddNew();
+                        try
+                        {
+                            SetValues(row, words.Skip(2));
+                        }
+                        catch
+                        {
+                            // A row whose values were refused is not added.
+                            rows.DeleteSelected();
+                            throw;
+                        }
                         break;
                     case "edit":
                         SetValues(this.Row(Word(words, 1), Word(words, 2)), words.Skip(3));

@@ -63,6 +63,7 @@ namespace LightSwitchApplication.Tests
 
             string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Contains("  0 Id=1 GuidId=00000000-0000-0000-0000-000000000000 Caption=Room 1 Color=Blue Text=", lines);
+            Assert.DoesNotContain(lines, line => line.StartsWith("  1 "));
             Assert.Contains("error: No property 'Colour' on Resource.", lines);
             Assert.Contains("error: x is not a valid value for Int32.", lines);
             Assert.Contains("error: No screen 'Nowhere'.", lines);
