@@ -46,7 +46,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(global::LightSwitchApplication.Application.Current));
+                return global::LightSwitchApplication.Application.Current;
             }
         }
 

@@ -47,7 +47,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace) (object) this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -392,7 +392,7 @@ namespace LightSwitchApplication
 
                 private static void _Id_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, int>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._Id, sf);
+                    c(d, ref d._Id, sf);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -411,7 +411,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static int _Id_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Id;
+                    return d.ImplementationEntity.Id;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -419,7 +419,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static void _Id_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, int v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Id = v;
+                    d.ImplementationEntity.Id = v;
                 }
 
                 private static void _Id_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -428,7 +428,7 @@ namespace LightSwitchApplication
 
                 private static void _GuidId_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, global::System.Guid>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._GuidId, sf);
+                    c(d, ref d._GuidId, sf);
                 }
 
                 private static bool _GuidId_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -447,7 +447,7 @@ namespace LightSwitchApplication
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 private static global::System.Guid _GuidId_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).GuidId;
+                    return d.ImplementationEntity.GuidId;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -455,7 +455,7 @@ namespace LightSwitchApplication
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 private static void _GuidId_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, global::System.Guid v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).GuidId = v;
+                    d.ImplementationEntity.GuidId = v;
                 }
 
                 private static void _GuidId_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -464,7 +464,7 @@ namespace LightSwitchApplication
 
                 private static void _Subject_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, string>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._Subject, sf);
+                    c(d, ref d._Subject, sf);
                 }
 
                 private static bool _Subject_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -483,7 +483,7 @@ namespace LightSwitchApplication
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 private static string _Subject_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Subject;
+                    return d.ImplementationEntity.Subject;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -491,7 +491,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static void _Subject_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, string v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Subject = v;
+                    d.ImplementationEntity.Subject = v;
                 }
 
                 private static void _Subject_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -500,7 +500,7 @@ namespace LightSwitchApplication
 
                 private static void _Properties_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, string>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._Properties, sf);
+                    c(d, ref d._Properties, sf);
                 }
 
                 private static bool _Properties_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -519,7 +519,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static string _Properties_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Properties;
+                    return d.ImplementationEntity.Properties;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -527,7 +527,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static void _Properties_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, string v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Properties = v;
+                    d.ImplementationEntity.Properties = v;
                 }
 
                 private static void _Properties_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -536,7 +536,7 @@ namespace LightSwitchApplication
 
                 private static void _Body_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, string>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._Body, sf);
+                    c(d, ref d._Body, sf);
                 }
 
                 private static bool _Body_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -555,7 +555,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static string _Body_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Body;
+                    return d.ImplementationEntity.Body;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -563,7 +563,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static void _Body_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, string v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Body = v;
+                    d.ImplementationEntity.Body = v;
                 }
 
                 private static void _Body_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -572,7 +572,7 @@ namespace LightSwitchApplication
 
                 private static void _Location_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, string>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._Location, sf);
+                    c(d, ref d._Location, sf);
                 }
 
                 private static bool _Location_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -591,7 +591,7 @@ namespace LightSwitchApplication
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 private static string _Location_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Location;
+                    return d.ImplementationEntity.Location;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -599,7 +599,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static void _Location_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, string v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).Location = v;
+                    d.ImplementationEntity.Location = v;
                 }
 
                 private static void _Location_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -608,7 +608,7 @@ namespace LightSwitchApplication
 
                 private static void _TimeStart_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, global::System.DateTime>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._TimeStart, sf);
+                    c(d, ref d._TimeStart, sf);
                 }
 
                 private static bool _TimeStart_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -627,7 +627,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static global::System.DateTime _TimeStart_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).TimeStart;
+                    return d.ImplementationEntity.TimeStart;
                 }
 
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
@@ -635,7 +635,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static void _TimeStart_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, global::System.DateTime v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).TimeStart = LightSwitchApplication.Appointment.DetailsClass.ClearDateTimeKind(v);
+                    d.ImplementationEntity.TimeStart = LightSwitchApplication.Appointment.DetailsClass.ClearDateTimeKind(v);
                 }
 
                 private static void _TimeStart_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -644,7 +644,7 @@ namespace LightSwitchApplication
 
                 private static void _TimeEnd_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, global::System.DateTime>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._TimeEnd, sf);
+                    c(d, ref d._TimeEnd, sf);
                 }
 
                 private static bool _TimeEnd_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -663,7 +663,7 @@ namespace LightSwitchApplication
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 private static global::System.DateTime _TimeEnd_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).TimeEnd;
+                    return d.ImplementationEntity.TimeEnd;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -671,7 +671,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static void _TimeEnd_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, global::System.DateTime v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).TimeEnd = LightSwitchApplication.Appointment.DetailsClass.ClearDateTimeKind(v);
+                    d.ImplementationEntity.TimeEnd = LightSwitchApplication.Appointment.DetailsClass.ClearDateTimeKind(v);
                 }
 
                 private static void _TimeEnd_OnValueChanged(LightSwitchApplication.Appointment e)
@@ -680,7 +680,7 @@ namespace LightSwitchApplication
 
                 private static void _IsDeleted_Stub(global::Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Appointment.DetailsClass, global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, bool>.Data> c, LightSwitchApplication.Appointment.DetailsClass d, object sf)
                 {
-                    c((global::LightSwitchApplication.Appointment.DetailsClass) d, ref ((global::LightSwitchApplication.Appointment.DetailsClass) d)._IsDeleted, sf);
+                    c(d, ref d._IsDeleted, sf);
                 }
 
                 private static bool _IsDeleted_ComputeIsReadOnly(LightSwitchApplication.Appointment e)
@@ -699,7 +699,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static bool _IsDeleted_GetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d)
                 {
-                    return ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).IsDeleted;
+                    return d.ImplementationEntity.IsDeleted;
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -707,7 +707,7 @@ namespace LightSwitchApplication
                 [DebuggerNonUserCode]
                 private static void _IsDeleted_SetImplementationValue(LightSwitchApplication.Appointment.DetailsClass d, bool v)
                 {
-                    ((global::LightSwitchApplication.Appointment.DetailsClass.IImplementation) d.ImplementationEntity).IsDeleted = v;
+                    d.ImplementationEntity.IsDeleted = v;
                 }
 
                 private static void _IsDeleted_OnValueChanged(LightSwitchApplication.Appointment e)

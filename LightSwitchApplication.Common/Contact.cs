@@ -38,7 +38,7 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
             get
             {
-                return ((global::LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Contact, global::LightSwitchApplication.Contact.DetailsClass>)(this.Details)).EntitySet.Details.DataService.Details.DataWorkspace));
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         

@@ -39,7 +39,7 @@ namespace LightSwitchApplication.Implementation
         protected override global::Microsoft.LightSwitch.Internal.IDataServiceImplementation CreateDataServiceImplementation<TDataService>(TDataService dataService)
         {
             if (typeof(TDataService) == typeof(global::LightSwitchApplication.ApplicationData))
-                return new global::LightSwitchApplication.Implementation.ApplicationData((global::Microsoft.LightSwitch.IDataService)dataService);
+                return new global::LightSwitchApplication.Implementation.ApplicationData(dataService);
             return base.CreateDataServiceImplementation(dataService);
         }
     }
