@@ -197,7 +197,7 @@ namespace LightSwitchApplication
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            private static readonly global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Appointment, LightSwitchApplication.Appointment.DetailsClass>.Entry __AppointmentEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Appointment, LightSwitchApplication.Appointment.DetailsClass>.Entry((global::System.Func<global::Microsoft.LightSwitch.Framework.EntitySet<Appointment>, LightSwitchApplication.Appointment>) __Appointment_CreateNew, (global::System.Action<LightSwitchApplication.Appointment>) __Appointment_Created, (global::System.Func<LightSwitchApplication.Appointment, bool>) __Appointment_AllowSaveWithErrors);
+            private static readonly global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Appointment, LightSwitchApplication.Appointment.DetailsClass>.Entry __AppointmentEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Appointment, LightSwitchApplication.Appointment.DetailsClass>.Entry(__Appointment_CreateNew, __Appointment_Created, __Appointment_AllowSaveWithErrors);
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Appointment, LightSwitchApplication.Appointment.DetailsClass, int>.Data _Id;
@@ -246,7 +246,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return (global::Microsoft.LightSwitch.Details.Framework.EntityCommandSet<Appointment, LightSwitchApplication.Appointment.DetailsClass>) base.Commands;
+                    return base.Commands;
                 }
             }
 
@@ -254,7 +254,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return (global::Microsoft.LightSwitch.Details.Framework.EntityMethodSet<Appointment, LightSwitchApplication.Appointment.DetailsClass>) base.Methods;
+                    return base.Methods;
                 }
             }
 
@@ -262,7 +262,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return (global::LightSwitchApplication.Appointment.DetailsClass.PropertySet) base.Properties;
+                    return base.Properties;
                 }
             }
 
